@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using GeneXus.Application;
 using GeneXus.Programs;
+using GeneXus.Resources;
 using Microsoft.Data.Sqlite;
 using Xunit;
 
@@ -96,5 +100,31 @@ public class aprcaltamotivosrechazoTests : IDisposable
 		}
 		Assert.Contains("SqliteException", output.ToString());
 		Assert.Contains("no such table: MotivosRechazo", output.ToString());
+	}
+
+	[Fact]
+	public void CallsWithTheCallersContextSetGxErr( )
+	{
+		GeneXus.Configuration.Config.ConfigFileName = ConfigFile();
+		var context = new GxContext();
+		DataStoreUtil.LoadDataStores(context);
+		new aprcaltamotivosrechazo(context).execute();
+		Assert.Equal(0, context.Gx_err);
+		AssertSeeded();
+		new aprcaltamotivosrechazo(context).execute();
+		Assert.Equal(1, context.Gx_err);
+		AssertSeeded();
+		context.CloseConnections();
+	}
+
+	[Fact]
+	public void SubmittedRunSeedsTheReasonsInTheBackground( )
+	{
+		GeneXus.Configuration.Config.ConfigFileName = ConfigFile();
+		new aprcaltamotivosrechazo().executeSubmit();
+		var clock = Stopwatch.StartNew();
+		while (Rows().Count < 48 && clock.Elapsed < TimeSpan.FromSeconds(30))
+			Thread.Sleep(100);
+		AssertSeeded();
 	}
 }
