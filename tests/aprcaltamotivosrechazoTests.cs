@@ -14,6 +14,7 @@ using Xunit;
 public class aprcaltamotivosrechazoTests : IDisposable
 {
 	private readonly string dir = Directory.CreateTempSubdirectory().FullName;
+	private string connectionString => "Data Source=" + Path.Combine(dir, "test.db");
 
 	public void Dispose( ) => Directory.Delete(dir, true);
 
@@ -24,14 +25,14 @@ public class aprcaltamotivosrechazoTests : IDisposable
 		if (withTable)
 			Execute(File.ReadAllText("MotivosRechazo.sql"));
 		string config = Path.Combine(dir, "test.config");
-		File.WriteAllText(config, "<configuration><connectionStrings><add name=\"Default\" connectionString=\"Data Source="
-			+ Path.Combine(dir, "test.db") + "\" /></connectionStrings></configuration>");
+		File.WriteAllText(config, "<configuration><connectionStrings><add name=\"Default\" connectionString=\""
+			+ connectionString + "\" /></connectionStrings></configuration>");
 		return config;
 	}
 
 	private void Execute( string sql )
 	{
-		using var connection = new SqliteConnection("Data Source=" + Path.Combine(dir, "test.db"));
+		using var connection = new SqliteConnection(connectionString);
 		connection.Open();
 		using var command = connection.CreateCommand();
 		command.CommandText = sql;
@@ -40,7 +41,7 @@ public class aprcaltamotivosrechazoTests : IDisposable
 
 	private List<(long EmpresaId, string Motivo, string Glosa, string Origen)> Rows( )
 	{
-		using var connection = new SqliteConnection("Data Source=" + Path.Combine(dir, "test.db"));
+		using var connection = new SqliteConnection(connectionString);
 		connection.Open();
 		using var command = connection.CreateCommand();
 		command.CommandText = "SELECT EmpresaId, Motivo, MotivoGlosa, MotivoOrigenDeRechazo FROM MotivosRechazo ORDER BY Motivo";
