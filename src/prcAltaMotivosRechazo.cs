@@ -498,21 +498,21 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// Cursor i wraps definition i, keeping the numbering used by execute.
 			return new Cursor[] {
-				  new ForEachCursor(def[0])
-				, new ForEachCursor(def[1])
-				, new ForEachCursor(def[2])
-				, new ForEachCursor(def[3])
-				, new ForEachCursor(def[4])
-				, new ForEachCursor(def[5])
-				, new ForEachCursor(def[6])
-				, new ForEachCursor(def[7])
-				, new ForEachCursor(def[8])
-				, new ForEachCursor(def[9])
-				, new ForEachCursor(def[10])
-				, new ForEachCursor(def[11])
-				, new ForEachCursor(def[12])
-				, new ForEachCursor(def[13])
-				, new ForEachCursor(def[14])
+				  new UpdateCursor(def[0])
+				, new UpdateCursor(def[1])
+				, new UpdateCursor(def[2])
+				, new UpdateCursor(def[3])
+				, new UpdateCursor(def[4])
+				, new UpdateCursor(def[5])
+				, new UpdateCursor(def[6])
+				, new UpdateCursor(def[7])
+				, new UpdateCursor(def[8])
+				, new UpdateCursor(def[9])
+				, new UpdateCursor(def[10])
+				, new UpdateCursor(def[11])
+				, new UpdateCursor(def[12])
+				, new UpdateCursor(def[13])
+				, new UpdateCursor(def[14])
 			};
 		}
 

@@ -117,9 +117,9 @@ namespace GeneXus.Data.NTier
 		protected Cursor( CursorDef def ) => Def = def;
 	}
 
-	public class ForEachCursor : Cursor
+	public class UpdateCursor : Cursor
 	{
-		public ForEachCursor( CursorDef def ) : base(def)
+		public UpdateCursor( CursorDef def ) : base(def)
 		{
 		}
 	}
