@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(0) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(1) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -172,7 +172,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(2) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(3) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(4) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(5) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(6) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -263,7 +263,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(7) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(8) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(9) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -317,7 +317,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(10) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(11) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -354,7 +354,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(12) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -372,7 +372,7 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(13) == 1) )
 			{
 				context.Gx_err = 1;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 			}
 			else
 			{
@@ -387,7 +387,7 @@ namespace GeneXus.Programs {
 				// The number is formatted to a width of 4 with no decimals and then trimmed, so 27
 				// becomes "  27", then "27", giving code "E27". The loop yields E27 through E60,
 				// 34 rows in all.
-				A280Motivo = "E" + StringUtil.Trim( StringUtil.Str( (decimal)(AV8i), 4, 0));
+				A280Motivo = "E" + StringUtil.Trim( StringUtil.Str( AV8i, 4, 0));
 				A281MotivoGlosa = "";
 				A299MotivoOrigenDeRechazo = "C";
 				/* Using cursor P000015 */
@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(14) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
