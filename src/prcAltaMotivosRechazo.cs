@@ -478,7 +478,6 @@ namespace GeneXus.Programs {
 		/// Takes values from 27 to 61, well within the range of a short.
 		/// </summary>
 		private short AV8i ;
-		private int GX_INS51 ;
 		private long A1EmpresaId ;
 		private string Gx_emsg ;
 		private string A280Motivo ;
